@@ -447,7 +447,7 @@ namespace DirectoryQueryForms {
             objADClient = new ADClient(txt_Server.Text, txt_User.Text, txt_Password.Text,
                 chk_TryKeepServer.Checked, (int)upd_PageSize.Value);
             // The client is replaced on every test, so a query always uses the parameters of the
-            // last test, whether it passed or failed.
+            // last test, and only a passed test enables queries.
             SetStatus(StringTable.GetText17());
             SetControlsEnabled(false);
             bw_CheckConnection.RunWorkerAsync();
@@ -573,6 +573,7 @@ namespace DirectoryQueryForms {
 
         private void bw_CheckConnection_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
             SetControlsEnabled(true);
+            gb_Query.Enabled = false;
             UseWaitCursor = false;
             if (e.Cancelled)
                 SetStatus(StringTable.GetText54(), false);

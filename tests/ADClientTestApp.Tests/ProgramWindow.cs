@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using DirectoryQueryForms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ADClientTestApp.Tests {
+    /// <summary>
+    /// Opens MainForm as Program does, on a UI thread of its own, and answers every modal box but
+    /// the splash with Answer, keeping each box's caption in Captions.
+    /// </summary>
+    sealed class ProgramWindow {
+        // The stand-in directory server that stubs/ldap/start.sh starts, and its admin.
+        public const string Server = "localhost";
+        public const string Admin = "cn=admin,dc=example,dc=com";
+        public const string Password = "secret";
+
+        public MainForm Form;
+        public AboutForm Splash;
+        public DialogResult Answer = DialogResult.OK;
+        public readonly List<string> Captions = new List<string>();
+
+        // Mono's Windows Forms runs the windows of one thread only, so every test's window runs on
+        // this one.
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static ProgramWindow() {
+            Thread thread = new Thread(() => {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action action in work.GetConsumingEnumerable())
+                    action();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        public static void Run(Action<ProgramWindow> body) {
+            Exception failure = null;
+            using (ManualResetEvent done = new ManualResetEvent(false)) {
+                work.Add(() => {
+                    try {
+                        ProgramWindow window = new ProgramWindow();
+                        using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer()) {
+                            timer.Interval = 100;
+                            timer.Tick += (sender, e) => window.AnswerBoxes();
+                            timer.Start();
+                            window.Form = new MainForm();
+                            window.Form.Show();
+                            try {
+                                body(window);
+                            } finally {
+                                window.Form.Close();
+                            }
+                        }
+                    } catch (Exception ex) {
+                        failure = ex;
+                    } finally {
+                        done.Set();
+                    }
+                });
+                done.WaitOne();
+            }
+            if (failure != null)
+                ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        private void AnswerBoxes() {
+            foreach (Form box in new List<Form>(Application.OpenForms.Cast<Form>())) {
+                if (box is AboutForm)
+                    Splash = (AboutForm)box;
+                else if (box != Form && box.Modal && !box.IsDisposed) {
+                    Captions.Add(box.Text);
+                    box.DialogResult = Answer;
+                }
+            }
+        }
+
+        public T Get<T>(string field) {
+            return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        public void Click(string button) {
+            Get<Button>(button).PerformClick();
+        }
+
+        /// <summary>Keeps the window's messages flowing until done holds.</summary>
+        public void WaitFor(Func<bool> done) {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done()) {
+                if (watch.Elapsed.TotalSeconds > 30)
+                    throw new TimeoutException();
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Clicks the check-connection button and waits for the check to end.</summary>
+        public void CheckConnection(string server, string password, bool secure = false, bool remember = false) {
+            Get<TextBox>("txt_Server").Text = server;
+            Get<TextBox>("txt_User").Text = Admin;
+            Get<TextBox>("txt_Password").Text = password;
+            Get<CheckBox>("chk_TryKeepServer").Checked = secure;
+            Get<CheckBox>("chk_ADShowPassword").Checked = remember;
+            Click("btnTestServerParams");
+            WaitFor(() => Get<GroupBox>("gb_ServerParams").Enabled);
+        }
+    }
+}
