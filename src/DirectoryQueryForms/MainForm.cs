@@ -417,6 +417,32 @@ namespace DirectoryQueryForms {
             dgv_Params.Columns[2].Visible = rbtn_Update.Checked;
         }
 
+        /// <summary>
+        /// The other column of the type table's row whose column <paramref name="from"/> holds the
+        /// value, or null. Mono's combo cell maps neither way between ValueMember and DisplayMember,
+        /// so the two handlers below do it: the grid shows the type name and stores the int.
+        /// </summary>
+        private object MapType(object value, int from) {
+            foreach (DataRow type in ((DataTable)colType.DataSource).Rows) {
+                if (Equals(type[from], value))
+                    return type[1 - from];
+            }
+            return null;
+        }
+
+        private void dgv_Params_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e) {
+            if ((e.ColumnIndex == 1) && (e.Value is int)) {
+                e.Value = MapType(e.Value, 0);
+                e.FormattingApplied = true;
+            }
+        }
+
+        private void dgv_Params_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
+            if ((e.ColumnIndex == 1) && (e.RowIndex >= 0) && (dgv_Params.Rows[e.RowIndex].Cells[1].Value is string)) {
+                dgv_Params.Rows[e.RowIndex].Cells[1].Value = MapType(dgv_Params.Rows[e.RowIndex].Cells[1].Value, 1);
+            }
+        }
+
         private void dgv_Params_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
             // Only the Value column of a row whose type cell holds 3 opens a file picker; the
             // combo stores int values, so the comparison must stay against a boxed int.
@@ -429,6 +455,9 @@ namespace DirectoryQueryForms {
                     dlg.FileName = objCell.Value.ToString();
                 }
                 if (dlg.ShowDialog() == DialogResult.OK) {
+                    // The double click has begun editing the cell; end that first, or the editor's
+                    // old text would overwrite the chosen path when it ends.
+                    dgv_Params.EndEdit();
                     objCell.Value = dlg.FileName;
                 }
             }
@@ -1040,6 +1069,8 @@ namespace DirectoryQueryForms {
             dgv_Params.Size = new Size(917, 198);
             dgv_Params.TabIndex = 25;
             dgv_Params.CellDoubleClick += new DataGridViewCellEventHandler(dgv_Params_CellDoubleClick);
+            dgv_Params.CellFormatting += new DataGridViewCellFormattingEventHandler(dgv_Params_CellFormatting);
+            dgv_Params.CellValueChanged += new DataGridViewCellEventHandler(dgv_Params_CellValueChanged);
             //
             // colName
             //

@@ -145,7 +145,7 @@ namespace ADXS {
                 case ADDataType.Integer:
                     return int.Parse(attribute.StringValue, CultureInfo.InvariantCulture);
                 case ADDataType.Image:
-                    return Image.FromStream(new MemoryStream((byte[])(object)attribute.ByteValue));
+                    return Image.FromStream(new MemoryStream(Array.ConvertAll(attribute.ByteValue, b => (byte)b)));
                 case ADDataType.PathArray:
                     return Array.ConvertAll(attribute.StringValueArray, path => new LdapPath(path));
                 default:
@@ -162,7 +162,7 @@ namespace ADXS {
             if (value is Image) {
                 MemoryStream jpeg = new MemoryStream();
                 ((Image)value).Save(jpeg, ImageFormat.Jpeg);
-                return new LdapAttribute(name, (sbyte[])(object)jpeg.ToArray());
+                return new LdapAttribute(name, Array.ConvertAll(jpeg.ToArray(), b => (sbyte)b));
             }
             return new LdapAttribute(name, Convert.ToString(value, CultureInfo.InvariantCulture));
         }

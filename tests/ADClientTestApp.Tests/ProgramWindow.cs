@@ -15,7 +15,8 @@ using Xunit;
 namespace ADClientTestApp.Tests {
     /// <summary>
     /// Opens MainForm as Program does, on a UI thread of its own, and answers every modal box but
-    /// the splash with Answer, keeping each box's caption in Captions.
+    /// the splash: a file dialog with FileToPick, any other with Answer. It keeps the boxes'
+    /// captions and texts.
     /// </summary>
     sealed class ProgramWindow {
         // The stand-in directory server that stubs/ldap/start.sh starts, and its admin.
@@ -26,7 +27,9 @@ namespace ADClientTestApp.Tests {
         public MainForm Form;
         public AboutForm Splash;
         public DialogResult Answer = DialogResult.OK;
+        public string FileToPick;
         public readonly List<string> Captions = new List<string>();
+        public readonly List<string> Messages = new List<string>();
 
         // Mono's Windows Forms runs the windows of one thread only, so every test's window runs on
         // this one.
@@ -77,10 +80,27 @@ namespace ADClientTestApp.Tests {
             foreach (Form box in new List<Form>(Application.OpenForms.Cast<Form>())) {
                 if (box is AboutForm)
                     Splash = (AboutForm)box;
-                else if (box != Form && box.Modal && !box.IsDisposed) {
+                else if (box != Form && box.Modal && box.Visible && !box.IsDisposed) {
                     Captions.Add(box.Text);
-                    box.DialogResult = Answer;
+                    // Mono's message box keeps its text here.
+                    PropertyInfo message = box.GetType().GetProperty("UIAMessage", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Messages.Add(message == null ? null : (string)message.GetValue(box));
+                    ComboBox fileName = Controls(box).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (fileName == null)
+                        box.DialogResult = Answer;
+                    else {
+                        fileName.Text = FileToPick;
+                        ((IButtonControl)box.AcceptButton).PerformClick();
+                    }
                 }
+            }
+        }
+
+        private static IEnumerable<Control> Controls(Control parent) {
+            foreach (Control child in parent.Controls) {
+                yield return child;
+                foreach (Control grandChild in Controls(child))
+                    yield return grandChild;
             }
         }
 
@@ -112,6 +132,31 @@ namespace ADClientTestApp.Tests {
             Get<CheckBox>("chk_ADShowPassword").Checked = remember;
             Click("btnTestServerParams");
             WaitFor(() => Get<GroupBox>("gb_ServerParams").Enabled);
+        }
+
+        /// <summary>Clicks the execute button and waits for the request to end.</summary>
+        public void Apply() {
+            Click("btnApply");
+            WaitFor(() => Get<GroupBox>("gb_ServerParams").Enabled);
+        }
+
+        public void SetProperties(params object[][] rows) {
+            DataGridView properties = Get<DataGridView>("dgv_Params");
+            properties.Rows.Clear();
+            foreach (object[] row in rows)
+                properties.Rows.Add(row);
+        }
+
+        public string[] ResultRow(int index) {
+            return Get<DataGridView>("dgv_Result").Rows[index].Cells.Cast<DataGridViewCell>().Select(c => (string)c.Value).ToArray();
+        }
+
+        /// <summary>Checks the status against a format whose {0} is a count and {1} a time.</summary>
+        public void AssertStatus(string format, int count) {
+            string[] around = string.Format(format, count, "\0").Split('\0');
+            string status = Get<Label>("lbl_Status").Text;
+            Assert.StartsWith(around[0], status);
+            Assert.EndsWith(around[1], status);
         }
     }
 }
