@@ -631,6 +631,8 @@ namespace DirectoryQueryForms {
                 dgv_Result.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             else
                 dgv_Result.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            // Mono fills the columns only on a layout pass, not when the mode changes.
+            dgv_Result.PerformLayout();
         }
 
         private void btnExportResult_Click(object sender, EventArgs e) {

@@ -15,7 +15,7 @@ using Xunit;
 namespace ADClientTestApp.Tests {
     /// <summary>
     /// Opens MainForm as Program does, on a UI thread of its own, and answers every modal box but
-    /// the splash: a file dialog with FileToPick, any other with Answer. It keeps the boxes'
+    /// the splash: a file dialog with FileToPick (and FilterToPick), any other with Answer. It keeps the boxes'
     /// captions and texts.
     /// </summary>
     sealed class ProgramWindow {
@@ -23,11 +23,13 @@ namespace ADClientTestApp.Tests {
         public const string Server = "localhost";
         public const string Admin = "cn=admin,dc=example,dc=com";
         public const string Password = "secret";
+        public const string People = "ou=People,dc=example,dc=com";
 
         public MainForm Form;
         public AboutForm Splash;
         public DialogResult Answer = DialogResult.OK;
         public string FileToPick;
+        public int FilterToPick;
         public readonly List<string> Captions = new List<string>();
         public readonly List<string> Messages = new List<string>();
 
@@ -90,6 +92,8 @@ namespace ADClientTestApp.Tests {
                         box.DialogResult = Answer;
                     else {
                         fileName.Text = FileToPick;
+                        if (FilterToPick > 0)
+                            Controls(box).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c != fileName).SelectedIndex = FilterToPick - 1;
                         ((IButtonControl)box.AcceptButton).PerformClick();
                     }
                 }
@@ -149,6 +153,20 @@ namespace ADClientTestApp.Tests {
 
         public string[] ResultRow(int index) {
             return Get<DataGridView>("dgv_Result").Rows[index].Cells.Cast<DataGridViewCell>().Select(c => (string)c.Value).ToArray();
+        }
+
+        /// <summary>Connects to the stand-in and fills in the path and filter of a request.</summary>
+        public void Connect(string ldapPath, string filter) {
+            CheckConnection(Server, Password);
+            Get<TextBox>("txtLdap").Text = ldapPath;
+            Get<TextBox>("txt_Filter").Text = filter;
+        }
+
+        /// <summary>Reads the given properties of the people that the filter finds.</summary>
+        public void Read(string filter, params object[][] rows) {
+            Connect(People, filter);
+            SetProperties(rows);
+            Apply();
         }
 
         /// <summary>Checks the status against a format whose {0} is a count and {1} a time.</summary>

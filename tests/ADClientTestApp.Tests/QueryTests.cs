@@ -12,15 +12,8 @@ using DataType = ADXS.ADClient.ADDataType;
 
 namespace ADClientTestApp.Tests {
     public class QueryTests {
-        private const string People = "ou=People,dc=example,dc=com";
         private const string Jdoe = "uid=jdoe,ou=People,dc=example,dc=com";
         private const string Asmith = "uid=asmith,ou=People,dc=example,dc=com";
-
-        private static void Connect(ProgramWindow window, string ldapPath, string filter) {
-            window.CheckConnection(ProgramWindow.Server, ProgramWindow.Password);
-            window.Get<TextBox>("txtLdap").Text = ldapPath;
-            window.Get<TextBox>("txt_Filter").Text = filter;
-        }
 
         private static string Picture(int width, int height) {
             string path = Path.Combine(Path.GetTempPath(), "adclient-" + width + "x" + height + ".png");
@@ -32,7 +25,7 @@ namespace ADClientTestApp.Tests {
         [Fact]
         public void ReadShowsEachTypeCountsTheRecordsAndTheRowsComeBackAtTheNextStart() {
             ProgramWindow.Run(window => {
-                Connect(window, "", "(|(uid=jdoe)(cn=Staff))");
+                window.Connect("", "(|(uid=jdoe)(cn=Staff))");
                 window.SetProperties(new object[] { "cn", (int)DataType.String }, new object[] { "uidNumber", (int)DataType.Integer },
                     new object[] { "whenChanged", (int)DataType.Date }, new object[] { "jpegPhoto", (int)DataType.Image },
                     new object[] { "member", null });
@@ -63,7 +56,7 @@ namespace ADClientTestApp.Tests {
         public void WriteAfterConfirmingSetsEachTypeAndAnEmptyValueClearsTheAttribute() {
             string picture = Picture(5, 4);
             ProgramWindow.Run(window => {
-                Connect(window, People, "(uid=asmith)");
+                window.Connect(ProgramWindow.People, "(uid=asmith)");
                 window.Get<RadioButton>("rbtn_Update").Checked = true;
                 window.SetProperties(new object[] { "sn", (int)DataType.String, "Smyth" },
                     new object[] { "uidNumber", (int)DataType.Integer, "2002" },
@@ -85,7 +78,7 @@ namespace ADClientTestApp.Tests {
         [Fact]
         public void WriteChangesNothingWhenCancelledOrWhenMoreObjectsMatchThanAllowed() {
             ProgramWindow.Run(window => {
-                Connect(window, People, "(objectClass=posixAccount)");
+                window.Connect(ProgramWindow.People, "(objectClass=posixAccount)");
                 window.Get<RadioButton>("rbtn_Update").Checked = true;
                 window.SetProperties(new object[] { "sn", (int)DataType.String, "Changed" });
                 window.Answer = DialogResult.Cancel;
@@ -108,7 +101,7 @@ namespace ADClientTestApp.Tests {
         [Fact]
         public void RowsWithoutNameOrTypeAreRefusedWithTheirRowNumber() {
             ProgramWindow.Run(window => {
-                Connect(window, People, "(uid=jdoe)");
+                window.Connect(ProgramWindow.People, "(uid=jdoe)");
                 window.SetProperties(new object[] { " ", (int)DataType.String });
                 window.Apply();
                 window.SetProperties(new object[] { "cn", (int)DataType.String }, new object[] { "sn", null });
@@ -124,7 +117,7 @@ namespace ADClientTestApp.Tests {
             string notAnImage = Path.GetTempFileName();
             string missing = notAnImage + ".missing";
             ProgramWindow.Run(window => {
-                Connect(window, People, "(uid=jdoe)");
+                window.Connect(ProgramWindow.People, "(uid=jdoe)");
                 window.Get<RadioButton>("rbtn_Update").Checked = true;
                 foreach (object[] row in new[] {
                         new object[] { "uidNumber", (int)DataType.Integer, "12a", StringTable.GetText39() },
