@@ -438,8 +438,10 @@ namespace DirectoryQueryForms {
         }
 
         private void dgv_Params_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
-            if ((e.ColumnIndex == 1) && (e.RowIndex >= 0) && (dgv_Params.Rows[e.RowIndex].Cells[1].Value is string)) {
-                dgv_Params.Rows[e.RowIndex].Cells[1].Value = MapType(dgv_Params.Rows[e.RowIndex].Cells[1].Value, 1);
+            if ((e.ColumnIndex == 1) && (e.RowIndex >= 0)) {
+                DataGridViewCell objCell = dgv_Params.Rows[e.RowIndex].Cells[1];
+                if (objCell.Value is string)
+                    objCell.Value = MapType(objCell.Value, 1);
             }
         }
 
