@@ -15,8 +15,8 @@ using Xunit;
 namespace ADClientTestApp.Tests {
     /// <summary>
     /// Opens MainForm as Program does, on a UI thread of its own, and answers every modal box but
-    /// the splash: a file dialog with FileToPick (and FilterToPick), any other with Answer. It keeps the boxes'
-    /// captions and texts.
+    /// the splash: a file dialog with FileToPick (and FilterToPick), any other with Answer. It
+    /// keeps the boxes' captions and texts.
     /// </summary>
     sealed class ProgramWindow {
         // The stand-in directory server that stubs/ldap/start.sh starts, and its admin.
