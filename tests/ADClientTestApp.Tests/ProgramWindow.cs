@@ -24,6 +24,7 @@ namespace ADClientTestApp.Tests {
         public const string Admin = "cn=admin,dc=example,dc=com";
         public const string Password = "secret";
         public const string People = "ou=People,dc=example,dc=com";
+        public const string Jdoe = "uid=jdoe,ou=People,dc=example,dc=com";
 
         public MainForm Form;
         public AboutForm Splash;

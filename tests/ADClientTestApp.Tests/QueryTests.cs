@@ -12,7 +12,6 @@ using DataType = ADXS.ADClient.ADDataType;
 
 namespace ADClientTestApp.Tests {
     public class QueryTests {
-        private const string Jdoe = "uid=jdoe,ou=People,dc=example,dc=com";
         private const string Asmith = "uid=asmith,ou=People,dc=example,dc=com";
 
         private static string Picture(int width, int height) {
@@ -34,10 +33,10 @@ namespace ADClientTestApp.Tests {
                 window.Apply();
 
                 Assert.Equal(2, window.Get<DataGridView>("dgv_Result").Rows.Count);
-                Assert.Equal(new[] { Jdoe, "John Doe", "1001", new DateTime(2024, 3, 15, 9, 30, 0, DateTimeKind.Utc).ToLocalTime().ToString(),
+                Assert.Equal(new[] { ProgramWindow.Jdoe, "John Doe", "1001", new DateTime(2024, 3, 15, 9, 30, 0, DateTimeKind.Utc).ToLocalTime().ToString(),
                     string.Format(StringTable.GetText28(), 6, 8), "" }, window.ResultRow(0));
                 Assert.Equal(new[] { "cn=Staff,ou=Groups,dc=example,dc=com", "Staff", "", "", StringTable.GetText27(),
-                    string.Join(StringTable.GetText29(), Jdoe, Asmith) }, window.ResultRow(1));
+                    string.Join(StringTable.GetText29(), ProgramWindow.Jdoe, Asmith) }, window.ResultRow(1));
                 window.AssertStatus(StringTable.GetText25(), 2);
             });
             Settings.Default.Reload();

@@ -14,8 +14,6 @@ using DataType = ADXS.ADClient.ADDataType;
 
 namespace ADClientTestApp.Tests {
     public class ResultTests {
-        private const string Jdoe = "uid=jdoe,ou=People,dc=example,dc=com";
-
         /// <summary>Exports through the save dialog into a new folder; the file's lines, or null.</summary>
         private static string[] Export(ProgramWindow window, int filter) {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
@@ -73,11 +71,11 @@ namespace ADClientTestApp.Tests {
                 char[] separators = { ',', ';', '|', '\t' };
                 for (int filter = 1; filter <= separators.Length; filter++) {
                     string separator = separators[filter - 1].ToString();
-                    string path = separator == "," ? string.Format(StringTable.GetText61(), Jdoe) : Jdoe;
+                    string path = separator == "," ? string.Format(StringTable.GetText61(), ProgramWindow.Jdoe) : ProgramWindow.Jdoe;
                     Assert.Equal(new[] { "ADsPath" + separator + "cn", path + separator + "John Doe" }, Export(window, filter));
                 }
                 window.Get<CheckBox>("chk_ExportQuoted").Checked = false;
-                Assert.Equal(new[] { Jdoe + ";John Doe" }, Export(window, 2));
+                Assert.Equal(new[] { ProgramWindow.Jdoe + ";John Doe" }, Export(window, 2));
             });
         }
 
