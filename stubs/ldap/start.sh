@@ -6,14 +6,19 @@ set -e
 here=$(cd "$(dirname "$0")" && pwd)
 run=${LDAP_RUN_DIR:-/tmp/adclient-ldap}
 mkdir -p "$run"
-if [ -f "$run/slapd.pid" ]; then
-    kill "$(cat "$run/slapd.pid")" 2>/dev/null || true
-    while [ -f "$run/slapd.pid" ]; do sleep 0.2; done
+# A pid file left by a slapd that was killed names no running slapd: only a live one is stopped.
+pid=$(cat "$run/slapd.pid" 2>/dev/null || true)
+if [ -n "$pid" ] && [ "$(cat "/proc/$pid/comm" 2>/dev/null)" = slapd ]; then
+    kill "$pid"
+    while kill -0 "$pid" 2>/dev/null; do sleep 0.2; done
 fi
 if [ ! -f "$run/localhost.crt" ]; then
     openssl req -x509 -newkey rsa:2048 -noenc -days 3650 -subj /CN=localhost \
         -addext subjectAltName=DNS:localhost -keyout "$run/localhost.key" -out "$run/localhost.crt"
-    cp "$run/localhost.crt" /usr/local/share/ca-certificates/adclient-ldap-localhost.crt
+fi
+trusted=/usr/local/share/ca-certificates/adclient-ldap-localhost.crt
+if ! cmp -s "$run/localhost.crt" "$trusted"; then
+    cp "$run/localhost.crt" "$trusted"
     update-ca-certificates
     cert-sync /etc/ssl/certs/ca-certificates.crt
 fi
