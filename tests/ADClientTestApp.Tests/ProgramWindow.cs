@@ -49,31 +49,40 @@ namespace ADClientTestApp.Tests {
             thread.Start();
         }
 
+        // Set once a window has stopped answering: the UI thread is lost to the tests after it.
+        private static bool stuck;
+
         public static void Run(Action<ProgramWindow> body) {
+            if (stuck)
+                throw new TimeoutException("An earlier test's window stopped answering.");
             Exception failure = null;
-            using (ManualResetEvent done = new ManualResetEvent(false)) {
-                work.Add(() => {
-                    try {
-                        ProgramWindow window = new ProgramWindow();
-                        using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer()) {
-                            timer.Interval = 100;
-                            timer.Tick += (sender, e) => window.AnswerBoxes();
-                            timer.Start();
-                            window.Form = new MainForm();
-                            window.Form.Show();
-                            try {
-                                body(window);
-                            } finally {
-                                window.Form.Close();
-                            }
+            ManualResetEvent done = new ManualResetEvent(false);
+            work.Add(() => {
+                try {
+                    ProgramWindow window = new ProgramWindow();
+                    using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer()) {
+                        timer.Interval = 100;
+                        timer.Tick += (sender, e) => window.AnswerBoxes();
+                        timer.Start();
+                        window.Form = new MainForm();
+                        window.Form.Show();
+                        try {
+                            body(window);
+                        } finally {
+                            window.Form.Close();
                         }
-                    } catch (Exception ex) {
-                        failure = ex;
-                    } finally {
-                        done.Set();
                     }
-                });
-                done.WaitOne();
+                } catch (Exception ex) {
+                    failure = ex;
+                } finally {
+                    done.Set();
+                }
+            });
+            // Mono was once seen to hang in a message box that never came up; the test then
+            // fails instead of holding up the whole run.
+            if (!done.WaitOne(TimeSpan.FromMinutes(2))) {
+                stuck = true;
+                throw new TimeoutException("The window stopped answering.");
             }
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
