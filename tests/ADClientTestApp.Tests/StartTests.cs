@@ -15,7 +15,7 @@ namespace ADClientTestApp.Tests {
             Settings.Default.ADUser = ProgramWindow.Admin;
             Settings.Default.ADPassword = ProgramWindow.Password;
             Settings.Default.ADPageSize = 350;
-            Settings.Default.LdapPath = "ou=People,dc=example,dc=com";
+            Settings.Default.LdapPath = ProgramWindow.People;
             Settings.Default.QueryFilter = "(uid=*)";
             Settings.Default.QueryProperties = "cn=String,jpegPhoto=Image";
             Settings.Default.Save();
@@ -33,7 +33,7 @@ namespace ADClientTestApp.Tests {
                 Assert.Equal(ProgramWindow.Admin, window.Get<TextBox>("txt_User").Text);
                 Assert.Equal(ProgramWindow.Password, window.Get<TextBox>("txt_Password").Text);
                 Assert.Equal(350m, window.Get<NumericUpDown>("upd_PageSize").Value);
-                Assert.Equal("ou=People,dc=example,dc=com", window.Get<TextBox>("txtLdap").Text);
+                Assert.Equal(ProgramWindow.People, window.Get<TextBox>("txtLdap").Text);
                 Assert.Equal("(uid=*)", window.Get<TextBox>("txt_Filter").Text);
                 DataGridView properties = window.Get<DataGridView>("dgv_Params");
                 Assert.Equal("jpegPhoto", properties.Rows[1].Cells[0].Value);
