@@ -420,7 +420,8 @@ namespace DirectoryQueryForms {
         /// <summary>
         /// The other column of the type table's row whose column <paramref name="from"/> holds the
         /// value, or null. Mono's combo cell maps neither way between ValueMember and DisplayMember,
-        /// so the two handlers below do it: the grid shows the type name and stores the int.
+        /// so the handlers below do it: the grid shows the type name, the drop-down opens on the
+        /// row's type, and a picked name is stored as its int.
         /// </summary>
         private object MapType(object value, int from) {
             foreach (DataRow type in ((DataTable)colType.DataSource).Rows) {
@@ -442,6 +443,23 @@ namespace DirectoryQueryForms {
                 DataGridViewCell objCell = dgv_Params.Rows[e.RowIndex].Cells[1];
                 if (objCell.Value is string)
                     objCell.Value = MapType(objCell.Value, 1);
+            }
+        }
+
+        private void dgv_Params_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e) {
+            if ((dgv_Params.CurrentCell.ColumnIndex == 1) && (dgv_Params.CurrentCell.Value is int))
+                ((ComboBox)e.Control).SelectedValue = dgv_Params.CurrentCell.Value;
+        }
+
+        private void dgv_Params_DataError(object sender, DataGridViewDataErrorEventArgs e) {
+            // Mono parses the picked name with the converter of the cell's int, which fails; the
+            // name's int is stored once the edit is left.
+            if ((e.ColumnIndex == 1) && (e.Context == DataGridViewDataErrorContexts.Commit)) {
+                object objType = MapType(dgv_Params.EditingControl.Text, 1);
+                if (objType != null) {
+                    dgv_Params.CancelEdit();
+                    dgv_Params.Rows[e.RowIndex].Cells[1].Value = objType;
+                }
             }
         }
 
@@ -1075,6 +1093,8 @@ namespace DirectoryQueryForms {
             dgv_Params.CellDoubleClick += new DataGridViewCellEventHandler(dgv_Params_CellDoubleClick);
             dgv_Params.CellFormatting += new DataGridViewCellFormattingEventHandler(dgv_Params_CellFormatting);
             dgv_Params.CellValueChanged += new DataGridViewCellEventHandler(dgv_Params_CellValueChanged);
+            dgv_Params.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(dgv_Params_EditingControlShowing);
+            dgv_Params.DataError += new DataGridViewDataErrorEventHandler(dgv_Params_DataError);
             //
             // colName
             //

@@ -52,6 +52,38 @@ namespace ADClientTestApp.Tests {
         }
 
         [Fact]
+        public void ARestoredTypeIsChangedInItsDropDownAndKeptWhenLeftWithoutAPick() {
+            Settings.Default.QueryProperties = "uidNumber=String,cn=String";
+            Settings.Default.Save();
+            ProgramWindow.Run(window => {
+                window.Connect(ProgramWindow.People, "(uid=jdoe)");
+                DataGridView properties = window.Get<DataGridView>("dgv_Params");
+                // Mono ends the first edit of a window at once, while it fills the drop-down.
+                properties.CurrentCell = properties.Rows[0].Cells[1];
+                properties.BeginEdit(false);
+                foreach (int row in new[] { 0, 1 }) {
+                    properties.CurrentCell = properties.Rows[row].Cells[1];
+                    properties.BeginEdit(false);
+                    ComboBox types = (ComboBox)properties.EditingControl;
+                    Assert.Equal(StringTable.GetText36(), types.Text);
+                    if (row == 0)
+                        types.SelectedValue = (int)DataType.Integer;
+                    // The first move leaves the edit, the second the cell.
+                    properties.CurrentCell = properties.Rows[row].Cells[0];
+                    properties.CurrentCell = properties.Rows[row].Cells[0];
+                }
+                Assert.Equal(new object[] { (int)DataType.Integer, (int)DataType.String },
+                    properties.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[1].Value));
+
+                window.Apply();
+                Assert.Equal(new[] { ProgramWindow.Jdoe, "1001", "John Doe" }, window.ResultRow(0));
+                // The read's types, as it keeps them for the next start.
+                Assert.Equal(string.Join(StringTable.GetText45(), string.Format(StringTable.GetText44(), "uidNumber", DataType.Integer),
+                    string.Format(StringTable.GetText44(), "cn", DataType.String)), Settings.Default.QueryProperties);
+            });
+        }
+
+        [Fact]
         public void WriteAfterConfirmingSetsEachTypeAndAnEmptyValueClearsTheAttribute() {
             string picture = Picture(5, 4);
             ProgramWindow.Run(window => {
