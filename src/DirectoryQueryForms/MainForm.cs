@@ -6,6 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using log4net;
@@ -97,7 +98,13 @@ namespace DirectoryQueryForms {
 
             txt_Server.Text = Properties.Settings.Default.ADServer;
             txt_User.Text = Properties.Settings.Default.ADUser;
-            txt_Password.Text = Properties.Settings.Default.ADPassword;
+            // The password is saved encrypted for this user; one saved before that, or none, leaves
+            // the box empty.
+            try {
+                txt_Password.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(
+                    Convert.FromBase64String(Properties.Settings.Default.ADPassword), null, DataProtectionScope.CurrentUser));
+            } catch (Exception) {
+            }
             // A negative saved page size falls back to 200, the same value btnResetPageSize
             // restores; a saved value above the control maximum of 1000 makes the Value setter
             // throw.
@@ -229,9 +236,8 @@ namespace DirectoryQueryForms {
                     } else
                         if (dataResult.Tables[0].Columns[i].DataType == typeof(ADXS.LdapPath[])) {
                         List<string> strList = new List<string>();
-                        // Assumes a cell of this column type is never DBNull; the cast would throw
-                        // on a null cell.
-                        foreach (ADXS.LdapPath obj in (ADXS.LdapPath[])row[i]) {
+                        // A DBNull cell, an object without the attribute, is shown empty.
+                        foreach (ADXS.LdapPath obj in (row[i] as ADXS.LdapPath[]) ?? new ADXS.LdapPath[0]) {
                             strList.Add(obj.ToString());
                         }
                         arrValues[i] = string.Join(StringTable.GetText29(), strList);
@@ -353,10 +359,9 @@ namespace DirectoryQueryForms {
                                     if (!System.IO.File.Exists(strValue))
                                         throw new Exception(string.Format(StringTable.GetText41(), strValue));
                                     try {
-                                        // The loaded Image is handed to the request and is not
-                                        // disposed here, so the file can stay locked while the
-                                        // image is alive.
-                                        Result.Add(strName, Image.FromFile(strValue));
+                                        // The image is loaded from a copy of the file's bytes, so the
+                                        // file is not kept locked while the image is alive.
+                                        Result.Add(strName, Image.FromStream(new MemoryStream(File.ReadAllBytes(strValue))));
                                     } catch (Exception) {
                                         throw new Exception(string.Format(StringTable.GetText42(), strValue));
                                     }
@@ -499,6 +504,7 @@ namespace DirectoryQueryForms {
             // last test, and only a passed test enables queries.
             SetStatus(StringTable.GetText17());
             SetControlsEnabled(false);
+            UseWaitCursor = true;
             bw_CheckConnection.RunWorkerAsync();
         }
 
@@ -616,7 +622,6 @@ namespace DirectoryQueryForms {
 
         private void bw_CheckConnection_DoWork(object sender, DoWorkEventArgs e) {
             // Runs on the worker thread, not the UI thread.
-            UseWaitCursor = true;
             objADClient.CheckConnection();
         }
 
@@ -631,9 +636,11 @@ namespace DirectoryQueryForms {
             else {
                 Properties.Settings.Default.ADServer = txt_Server.Text;
                 Properties.Settings.Default.ADUser = txt_User.Text;
-                // The password is stored only when the show-password box is checked.
+                // The password is stored, encrypted for this user, only when the show-password box is
+                // checked.
                 if (chk_ADShowPassword.Checked)
-                    Properties.Settings.Default.ADPassword = txt_Password.Text;
+                    Properties.Settings.Default.ADPassword = Convert.ToBase64String(ProtectedData.Protect(
+                        Encoding.UTF8.GetBytes(txt_Password.Text), null, DataProtectionScope.CurrentUser));
                 Properties.Settings.Default.ADPageSize = (int)upd_PageSize.Value;
                 Properties.Settings.Default.Save();
 

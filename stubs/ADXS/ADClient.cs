@@ -137,7 +137,7 @@ namespace ADXS {
 
         private static object ReadValue(LdapAttribute attribute, ADDataType type) {
             if (attribute == null)
-                return (type == ADDataType.PathArray) ? new LdapPath[0] : (object)DBNull.Value;
+                return DBNull.Value;
             switch (type) {
                 case ADDataType.Date:
                     return DateTime.ParseExact(attribute.StringValue.Substring(0, GeneralizedTime.Length), GeneralizedTime,

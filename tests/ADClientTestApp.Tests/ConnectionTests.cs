@@ -29,14 +29,15 @@ namespace ADClientTestApp.Tests {
         }
 
         [Fact]
-        public void SecureBoxConnectsOverLdapsAndTheRememberBoxSavesThePassword() {
+        public void SecureBoxConnectsOverLdapsAndTheRememberBoxSavesThePasswordEncryptedForTheNextStart() {
             ProgramWindow.Run(window => {
                 window.CheckConnection(ProgramWindow.Server, ProgramWindow.Password, secure: true, remember: true);
 
                 Assert.Equal(StringTable.GetText56(), window.Get<Label>("lbl_Status").Text);
                 Settings.Default.Reload();
-                Assert.Equal(ProgramWindow.Password, Settings.Default.ADPassword);
+                Assert.NotEqual(ProgramWindow.Password, Settings.Default.ADPassword);
             });
+            ProgramWindow.Run(window => Assert.Equal(ProgramWindow.Password, window.Get<TextBox>("txt_Password").Text));
         }
 
         [Fact]

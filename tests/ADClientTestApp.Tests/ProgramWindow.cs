@@ -39,6 +39,8 @@ namespace ADClientTestApp.Tests {
         private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
 
         static ProgramWindow() {
+            // As under a debugger: a control touched from a worker thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             Thread thread = new Thread(() => {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 foreach (Action action in work.GetConsumingEnumerable())

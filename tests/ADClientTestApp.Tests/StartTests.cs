@@ -31,7 +31,8 @@ namespace ADClientTestApp.Tests {
 
                 Assert.Equal(ProgramWindow.Server, window.Get<TextBox>("txt_Server").Text);
                 Assert.Equal(ProgramWindow.Admin, window.Get<TextBox>("txt_User").Text);
-                Assert.Equal(ProgramWindow.Password, window.Get<TextBox>("txt_Password").Text);
+                // A password saved unencrypted is not shown.
+                Assert.Equal("", window.Get<TextBox>("txt_Password").Text);
                 Assert.Equal(350m, window.Get<NumericUpDown>("upd_PageSize").Value);
                 Assert.Equal(ProgramWindow.People, window.Get<TextBox>("txtLdap").Text);
                 Assert.Equal("(uid=*)", window.Get<TextBox>("txt_Filter").Text);
