@@ -39,7 +39,7 @@ namespace DirectoryQueryForms {
         private GroupBox gb_Query;
         private Button btnTestServerParams;
         private NumericUpDown upd_PageSize;
-        private CheckBox chk_ADShowPassword;
+        private CheckBox chk_ADRememberPassword;
         private Label lbl_ADPageSize;
         private Button btnResetPageSize;
         private Button btnApply;
@@ -56,13 +56,13 @@ namespace DirectoryQueryForms {
         private DataGridViewTextBoxColumn colName;
         private DataGridViewComboBoxColumn colType;
         private DataGridViewTextBoxColumn colValue;
-        private CheckBox chk_TryKeepServer;
+        private CheckBox chk_SecureConnection;
         private System.ComponentModel.BackgroundWorker bw_WaitSplash;
         private System.ComponentModel.BackgroundWorker bw_CheckConnection;
         private DataGridView dgv_Result;
-        private CheckBox chk_ResultBold;
+        private CheckBox chk_ResultFitColumns;
         private Button btnExportResult;
-        private CheckBox chk_ExportQuoted;
+        private CheckBox chk_ExportHeaders;
 
         public MainForm() {
             InitializeComponent();
@@ -81,8 +81,8 @@ namespace DirectoryQueryForms {
             tt.SetToolTip(txt_Server, StringTable.GetText4());
             tt.SetToolTip(txt_User, StringTable.GetText5());
             tt.SetToolTip(txt_Password, StringTable.GetText6());
-            tt.SetToolTip(chk_TryKeepServer, StringTable.GetText7());
-            tt.SetToolTip(chk_ADShowPassword, StringTable.GetText8());
+            tt.SetToolTip(chk_SecureConnection, StringTable.GetText7());
+            tt.SetToolTip(chk_ADRememberPassword, StringTable.GetText8());
             tt.SetToolTip(upd_PageSize, StringTable.GetText9());
             tt.SetToolTip(btnTestServerParams, StringTable.GetText10());
             tt.SetToolTip(txtLdap, StringTable.GetText11());
@@ -121,8 +121,8 @@ namespace DirectoryQueryForms {
             dgv_Result.Enabled = boolEnable;
             gb_Query.Enabled = boolEnable;
             btnExportResult.Enabled = boolEnable;
-            chk_ExportQuoted.Enabled = boolEnable;
-            chk_ResultBold.Enabled = boolEnable;
+            chk_ExportHeaders.Enabled = boolEnable;
+            chk_ResultFitColumns.Enabled = boolEnable;
         }
 
         #region Статус и сообщения
@@ -499,7 +499,7 @@ namespace DirectoryQueryForms {
                 return;
             }
             objADClient = new ADClient(txt_Server.Text, txt_User.Text, txt_Password.Text,
-                chk_TryKeepServer.Checked, (int)upd_PageSize.Value);
+                chk_SecureConnection.Checked, (int)upd_PageSize.Value);
             // The client is replaced on every test, so a query always uses the parameters of the
             // last test, and only a passed test enables queries.
             SetStatus(StringTable.GetText17());
@@ -636,9 +636,9 @@ namespace DirectoryQueryForms {
             else {
                 Properties.Settings.Default.ADServer = txt_Server.Text;
                 Properties.Settings.Default.ADUser = txt_User.Text;
-                // The password is stored, encrypted for this user, only when the show-password box is
+                // The password is stored, encrypted for this user, only when the remember box is
                 // checked.
-                if (chk_ADShowPassword.Checked)
+                if (chk_ADRememberPassword.Checked)
                     Properties.Settings.Default.ADPassword = Convert.ToBase64String(ProtectedData.Protect(
                         Encoding.UTF8.GetBytes(txt_Password.Text), null, DataProtectionScope.CurrentUser));
                 Properties.Settings.Default.ADPageSize = (int)upd_PageSize.Value;
@@ -653,7 +653,7 @@ namespace DirectoryQueryForms {
 
         #region Выгрузка результатов
 
-        private void chk_ResultBold_CheckedChanged(object sender, EventArgs e) {
+        private void chk_ResultFitColumns_CheckedChanged(object sender, EventArgs e) {
             if (((CheckBox)sender).Checked)
                 dgv_Result.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             else
@@ -678,8 +678,6 @@ namespace DirectoryQueryForms {
                     // matching separator throws IndexOutOfRangeException.
                     char chrSep = new char[] { ',', ';', '|', '\t' }[sf.FilterIndex - 1];
                     using (TextWriter text = new StreamWriter(strFileName)) {
-                        // The flag is set by the chk_ExportQuoted checkbox, so that box controls
-                        // whether a header line of column names is written, not quoting.
                         if (boolExportHeaders) {
                             StringBuilder res = new StringBuilder();
 
@@ -723,8 +721,8 @@ namespace DirectoryQueryForms {
             }
         }
 
-        private void chk_ExportQuoted_CheckedChanged(object sender, EventArgs e) {
-            boolExportHeaders = chk_ExportQuoted.Checked;
+        private void chk_ExportHeaders_CheckedChanged(object sender, EventArgs e) {
+            boolExportHeaders = chk_ExportHeaders.Checked;
         }
         #endregion
 
@@ -762,10 +760,10 @@ namespace DirectoryQueryForms {
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             gb_ServerParams = new GroupBox();
-            chk_TryKeepServer = new CheckBox();
+            chk_SecureConnection = new CheckBox();
             btnResetPageSize = new Button();
             upd_PageSize = new NumericUpDown();
-            chk_ADShowPassword = new CheckBox();
+            chk_ADRememberPassword = new CheckBox();
             lbl_ADPageSize = new Label();
             btnTestServerParams = new Button();
             txt_Password = new TextBox();
@@ -775,9 +773,9 @@ namespace DirectoryQueryForms {
             txt_Server = new TextBox();
             lbl_Server = new Label();
             gb_Result = new GroupBox();
-            chk_ExportQuoted = new CheckBox();
+            chk_ExportHeaders = new CheckBox();
             btnExportResult = new Button();
-            chk_ResultBold = new CheckBox();
+            chk_ResultFitColumns = new CheckBox();
             dgv_Result = new DataGridView();
             lbl_Status = new Label();
             gb_Query = new GroupBox();
@@ -807,10 +805,10 @@ namespace DirectoryQueryForms {
             // gb_ServerParams
             //
             gb_ServerParams.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            gb_ServerParams.Controls.Add(chk_TryKeepServer);
+            gb_ServerParams.Controls.Add(chk_SecureConnection);
             gb_ServerParams.Controls.Add(btnResetPageSize);
             gb_ServerParams.Controls.Add(upd_PageSize);
-            gb_ServerParams.Controls.Add(chk_ADShowPassword);
+            gb_ServerParams.Controls.Add(chk_ADRememberPassword);
             gb_ServerParams.Controls.Add(lbl_ADPageSize);
             gb_ServerParams.Controls.Add(btnTestServerParams);
             gb_ServerParams.Controls.Add(txt_Password);
@@ -828,16 +826,16 @@ namespace DirectoryQueryForms {
             gb_ServerParams.TabStop = false;
             gb_ServerParams.Text = StringTable.GetText65();
             //
-            // chk_TryKeepServer
+            // chk_SecureConnection
             //
-            chk_TryKeepServer.AutoSize = true;
-            chk_TryKeepServer.Location = new Point(419, 28);
-            chk_TryKeepServer.Margin = new Padding(4);
-            chk_TryKeepServer.Name = StringTable.GetText66();
-            chk_TryKeepServer.Size = new Size(201, 23);
-            chk_TryKeepServer.TabIndex = 19;
-            chk_TryKeepServer.Text = StringTable.GetText67();
-            chk_TryKeepServer.UseVisualStyleBackColor = true;
+            chk_SecureConnection.AutoSize = true;
+            chk_SecureConnection.Location = new Point(419, 28);
+            chk_SecureConnection.Margin = new Padding(4);
+            chk_SecureConnection.Name = StringTable.GetText66();
+            chk_SecureConnection.Size = new Size(201, 23);
+            chk_SecureConnection.TabIndex = 19;
+            chk_SecureConnection.Text = StringTable.GetText67();
+            chk_SecureConnection.UseVisualStyleBackColor = true;
             //
             // btnResetPageSize
             //
@@ -861,16 +859,16 @@ namespace DirectoryQueryForms {
             upd_PageSize.Size = new Size(211, 27);
             upd_PageSize.TabIndex = 9;
             //
-            // chk_ADShowPassword
+            // chk_ADRememberPassword
             //
-            chk_ADShowPassword.AutoSize = true;
-            chk_ADShowPassword.Location = new Point(419, 95);
-            chk_ADShowPassword.Margin = new Padding(4);
-            chk_ADShowPassword.Name = StringTable.GetText71();
-            chk_ADShowPassword.Size = new Size(164, 23);
-            chk_ADShowPassword.TabIndex = 8;
-            chk_ADShowPassword.Text = StringTable.GetText72();
-            chk_ADShowPassword.UseVisualStyleBackColor = true;
+            chk_ADRememberPassword.AutoSize = true;
+            chk_ADRememberPassword.Location = new Point(419, 95);
+            chk_ADRememberPassword.Margin = new Padding(4);
+            chk_ADRememberPassword.Name = StringTable.GetText71();
+            chk_ADRememberPassword.Size = new Size(164, 23);
+            chk_ADRememberPassword.TabIndex = 8;
+            chk_ADRememberPassword.Text = StringTable.GetText72();
+            chk_ADRememberPassword.UseVisualStyleBackColor = true;
             //
             // lbl_ADPageSize
             //
@@ -955,9 +953,9 @@ namespace DirectoryQueryForms {
             // gb_Result
             //
             gb_Result.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            gb_Result.Controls.Add(chk_ExportQuoted);
+            gb_Result.Controls.Add(chk_ExportHeaders);
             gb_Result.Controls.Add(btnExportResult);
-            gb_Result.Controls.Add(chk_ResultBold);
+            gb_Result.Controls.Add(chk_ResultFitColumns);
             gb_Result.Controls.Add(dgv_Result);
             gb_Result.Controls.Add(lbl_Status);
             gb_Result.Location = new Point(-1, 595);
@@ -969,16 +967,16 @@ namespace DirectoryQueryForms {
             gb_Result.TabStop = false;
             gb_Result.Text = StringTable.GetText88();
             //
-            // chk_ExportQuoted
+            // chk_ExportHeaders
             //
-            chk_ExportQuoted.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            chk_ExportQuoted.Location = new Point(661, 276);
-            chk_ExportQuoted.Name = StringTable.GetText89();
-            chk_ExportQuoted.Size = new Size(256, 24);
-            chk_ExportQuoted.TabIndex = 28;
-            chk_ExportQuoted.Text = StringTable.GetText90();
-            chk_ExportQuoted.UseVisualStyleBackColor = true;
-            chk_ExportQuoted.CheckedChanged += new EventHandler(chk_ExportQuoted_CheckedChanged);
+            chk_ExportHeaders.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            chk_ExportHeaders.Location = new Point(661, 276);
+            chk_ExportHeaders.Name = StringTable.GetText89();
+            chk_ExportHeaders.Size = new Size(256, 24);
+            chk_ExportHeaders.TabIndex = 28;
+            chk_ExportHeaders.Text = StringTable.GetText90();
+            chk_ExportHeaders.UseVisualStyleBackColor = true;
+            chk_ExportHeaders.CheckedChanged += new EventHandler(chk_ExportHeaders_CheckedChanged);
             //
             // btnExportResult
             //
@@ -991,17 +989,17 @@ namespace DirectoryQueryForms {
             btnExportResult.UseVisualStyleBackColor = true;
             btnExportResult.Click += new EventHandler(btnExportResult_Click);
             //
-            // chk_ResultBold
+            // chk_ResultFitColumns
             //
-            chk_ResultBold.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            chk_ResultBold.AutoSize = true;
-            chk_ResultBold.Location = new Point(21, 277);
-            chk_ResultBold.Name = StringTable.GetText93();
-            chk_ResultBold.Size = new Size(102, 23);
-            chk_ResultBold.TabIndex = 3;
-            chk_ResultBold.Text = StringTable.GetText94();
-            chk_ResultBold.UseVisualStyleBackColor = true;
-            chk_ResultBold.CheckedChanged += new EventHandler(chk_ResultBold_CheckedChanged);
+            chk_ResultFitColumns.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            chk_ResultFitColumns.AutoSize = true;
+            chk_ResultFitColumns.Location = new Point(21, 277);
+            chk_ResultFitColumns.Name = StringTable.GetText93();
+            chk_ResultFitColumns.Size = new Size(102, 23);
+            chk_ResultFitColumns.TabIndex = 3;
+            chk_ResultFitColumns.Text = StringTable.GetText94();
+            chk_ResultFitColumns.UseVisualStyleBackColor = true;
+            chk_ResultFitColumns.CheckedChanged += new EventHandler(chk_ResultFitColumns_CheckedChanged);
             //
             // dgv_Result
             //

@@ -144,8 +144,8 @@ namespace ADClientTestApp.Tests {
             Get<TextBox>("txt_Server").Text = server;
             Get<TextBox>("txt_User").Text = Admin;
             Get<TextBox>("txt_Password").Text = password;
-            Get<CheckBox>("chk_TryKeepServer").Checked = secure;
-            Get<CheckBox>("chk_ADShowPassword").Checked = remember;
+            Get<CheckBox>("chk_SecureConnection").Checked = secure;
+            Get<CheckBox>("chk_ADRememberPassword").Checked = remember;
             Click("btnTestServerParams");
             WaitFor(() => Get<GroupBox>("gb_ServerParams").Enabled);
         }

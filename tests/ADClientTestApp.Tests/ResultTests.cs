@@ -33,7 +33,7 @@ namespace ADClientTestApp.Tests {
         public void FitColumnsBoxSwitchesTheColumnSizing() {
             ProgramWindow.Run(window => {
                 window.Read("(uid=jdoe)", new object[] { "cn", (int)DataType.String });
-                CheckBox fit = window.Get<CheckBox>("chk_ResultBold");
+                CheckBox fit = window.Get<CheckBox>("chk_ResultFitColumns");
                 DataGridView result = window.Get<DataGridView>("dgv_Result");
                 Func<int> columnsWidth = () => result.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width);
                 fit.Checked = true;
@@ -67,14 +67,14 @@ namespace ADClientTestApp.Tests {
         public void ExportWritesTheSeparatorOfTheChosenFilterQuotesAndAHeaderLine() {
             ProgramWindow.Run(window => {
                 window.Read("(uid=jdoe)", new object[] { "cn", (int)DataType.String });
-                window.Get<CheckBox>("chk_ExportQuoted").Checked = true;
+                window.Get<CheckBox>("chk_ExportHeaders").Checked = true;
                 char[] separators = { ',', ';', '|', '\t' };
                 for (int filter = 1; filter <= separators.Length; filter++) {
                     string separator = separators[filter - 1].ToString();
                     string path = separator == "," ? string.Format(StringTable.GetText61(), ProgramWindow.Jdoe) : ProgramWindow.Jdoe;
                     Assert.Equal(new[] { "ADsPath" + separator + "cn", path + separator + "John Doe" }, Export(window, filter));
                 }
-                window.Get<CheckBox>("chk_ExportQuoted").Checked = false;
+                window.Get<CheckBox>("chk_ExportHeaders").Checked = false;
                 Assert.Equal(new[] { ProgramWindow.Jdoe + ";John Doe" }, Export(window, 2));
             });
         }
