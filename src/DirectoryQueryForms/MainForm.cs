@@ -18,7 +18,7 @@ namespace DirectoryQueryForms {
     public class MainForm : Form {
         private static readonly ILog log = LogManager.GetLogger(typeof(MainForm));
 
-        private string strWarning;
+        private string strVersion;
 
         private AboutForm frmAbout_Instance;
         private string BaseText;
@@ -68,9 +68,9 @@ namespace DirectoryQueryForms {
             InitializeComponent();
 
             Version ver = Assembly.GetExecutingAssembly().GetName().Version;
-            strWarning = string.Format(StringTable.GetText0(), ver.Major, ver.Minor, ver.Build);
+            strVersion = string.Format(StringTable.GetText0(), ver.Major, ver.Minor, ver.Build);
             log.Info(StringTable.GetText1());
-            log.InfoFormat(StringTable.GetText2(), strWarning);
+            log.InfoFormat(StringTable.GetText2(), strVersion);
 
             BaseText = Text;
             Text = string.Format(StringTable.GetText3(),
@@ -183,7 +183,7 @@ namespace DirectoryQueryForms {
 
         #region Запрос к каталогу
 
-        private void ParseRequest(SearchRequest objQuery, OperationResult objWorkerResult) {
+        private void RunSearch(SearchRequest objQuery, OperationResult objWorkerResult) {
             DateTime dt = DateTime.Now;
             DataSet dataResult = objADClient.GetQueryDataSet(objQuery.ldapPath, objQuery.strFilter, objQuery.Params);
             // A null result or a set with no tables is treated as a failure; the exception reaches
@@ -566,7 +566,7 @@ namespace DirectoryQueryForms {
             e.Result = objWorkerResult;
             // Any other argument type leaves the result with no message and no data.
             if (e.Argument is SearchRequest)
-                ParseRequest(e.Argument as SearchRequest, objWorkerResult);
+                RunSearch(e.Argument as SearchRequest, objWorkerResult);
             else
                 if (e.Argument is ModifyRequest)
                 UpdateDB(e.Argument as ModifyRequest, objWorkerResult);
@@ -605,7 +605,7 @@ namespace DirectoryQueryForms {
             bw_WaitSplash.RunWorkerAsync();
             frmAbout_Instance = new AboutForm(BaseText);
             frmAbout_Instance.TopMost = false;
-            frmAbout_Instance.SetInfo(strWarning);
+            frmAbout_Instance.SetInfo(strVersion);
             frmAbout_Instance.ShowDialog();
         }
 
@@ -735,14 +735,14 @@ namespace DirectoryQueryForms {
 
         private void dgv_Result_MouseClick(object sender, MouseEventArgs e) {
             if (e.Button == MouseButtons.Right) {
-                CellCopyMenu Commandobj = new CellCopyMenu();
-                Commandobj.owner = this;
+                CellCopyMenu objCopyMenu = new CellCopyMenu();
+                objCopyMenu.owner = this;
                 DataGridView.HitTestInfo info = dgv_Result.HitTest(e.X, e.Y);
-                Commandobj.hitInfo = info;
+                objCopyMenu.hitInfo = info;
                 if (info != null && info.RowIndex >= 0 && info.ColumnIndex >= 0) {
                     ContextMenu mnuDGVContext = new ContextMenu {
                         MenuItems = {
-                            { StringTable.GetText63(), Commandobj.CopyCellText },
+                            { StringTable.GetText63(), objCopyMenu.CopyCellText },
                         }
                     };
                     mnuDGVContext.Show(dgv_Result, new Point(e.X, e.Y));
