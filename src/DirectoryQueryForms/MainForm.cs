@@ -262,10 +262,7 @@ namespace DirectoryQueryForms {
             oType.Rows.Add(new object[] { (int)ADClient.ADDataType.Date, StringTable.GetText32() });
             oType.Rows.Add(new object[] { (int)ADClient.ADDataType.Image, StringTable.GetText33() });
             oType.Rows.Add(new object[] { (int)ADClient.ADDataType.Integer, StringTable.GetText34() });
-            // This row is added with a literal 4 rather than an enum member; Parse and MakeParams
-            // go through the enum, so a saved row of this type only round-trips if the enum
-            // defines 4.
-            oType.Rows.Add(new object[] { 4, StringTable.GetText35() });
+            oType.Rows.Add(new object[] { (int)ADClient.ADDataType.PathArray, StringTable.GetText35() });
             oType.Rows.Add(new object[] { (int)ADClient.ADDataType.String, StringTable.GetText36() });
 
             DataGridViewComboBoxColumn cmb = (DataGridViewComboBoxColumn)dgv_Params.Columns[1];
@@ -469,9 +466,9 @@ namespace DirectoryQueryForms {
         }
 
         private void dgv_Params_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
-            // Only the Value column of a row whose type cell holds 3 opens a file picker; the
-            // combo stores int values, so the comparison must stay against a boxed int.
-            if ((e.ColumnIndex == 2) && (e.RowIndex >= 0) && Equals(dgv_Params.Rows[e.RowIndex].Cells[1].Value, 3)) {
+            // Only the Value column of an Image row opens a file picker; the combo stores int
+            // values, so the comparison must stay against a boxed int.
+            if ((e.ColumnIndex == 2) && (e.RowIndex >= 0) && Equals(dgv_Params.Rows[e.RowIndex].Cells[1].Value, (int)ADClient.ADDataType.Image)) {
                 DataGridViewCell objCell = dgv_Params.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 OpenFileDialog dlg = new OpenFileDialog();
                 dlg.Title = StringTable.GetText52();
